@@ -1,0 +1,10 @@
+namespace Zentevik.EvvaVex.Public.Interfaces.Viewing.Volume
+{
+   /// <summary>
+   /// Interface for volumes with voxel data.
+   /// </summary>
+   public interface IVoxelVolume
+   {
+      nint Voxels { get; }
+   }
+}
