@@ -1,5 +1,6 @@
 using System.Windows.Forms;
 using Zentevik.EvvaVex.Public.Interfaces.DataAccess.DataObject;
+using IDataObject = Zentevik.EvvaVex.Public.Interfaces.DataAccess.DataObject.IDataObject;
 
 namespace Zentevik.EvvaVex.Public.Interfaces.Viewing.DataHandling
 {

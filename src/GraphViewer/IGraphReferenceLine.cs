@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Zentevik.EvvaVex.Public.Interfaces.DataAccess.DataObject;
+using IDataObject = Zentevik.EvvaVex.Public.Interfaces.DataAccess.DataObject.IDataObject;
 using Zentevik.EvvaVex.Public.Interfaces.Viewing.Utilities;
 
 namespace Zentevik.EvvaVex.Public.Interfaces.Viewing.GraphViewer

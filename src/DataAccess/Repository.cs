@@ -1,0 +1,14 @@
+/*
+ * Stand-in for the product's DataAccess assembly, which is not part of this library: the
+ * repository connection that the viewing interfaces name. It is empty, because no file here
+ * calls a member of it.
+ */
+namespace Zentevik.EvvaVex.Public.Interfaces.DataAccess.Repository
+{
+    /// <summary>
+    /// A connection to a data repository.
+    /// </summary>
+    public interface IDataRepositoryConnection
+    {
+    }
+}
