@@ -7,14 +7,29 @@ namespace Zentevik.EvvaVex.Public.Interfaces.Viewing.Volume
    /// <summary>
    /// Event arguments for the IRegistrationService events.
    /// </summary>
-   public class RegistrationEventArgs : EventArgs
+   public partial class RegistrationEventArgs : EventArgs
    {
+      #region Public Constructors
+
+      /// <summary>
+      /// Initializes a new instance of the RegistrationEventArgs class whose properties are set afterwards.
+      /// </summary>
+      public RegistrationEventArgs()
+      {
+      }
+
+      #endregion
+
       #region Public Properties
 
       /// <summary>
       /// The destination, where the two coordinate systems are registered to each other.
       /// </summary>
-      public string Destination { get; set; }
+      public string Destination
+      {
+         get { return destination; }
+         set { destination = value; }
+      }
 
       /// <summary>
       /// The image, which is explicitly registered to the destination, a part of the source.
@@ -29,7 +44,11 @@ namespace Zentevik.EvvaVex.Public.Interfaces.Viewing.Volume
       /// <summary>
       /// The source image usually, but not necessarily explicitly registered.
       /// </summary>
-      public string Source { get; set; }
+      public string Source
+      {
+         get { return source; }
+         set { source = value; }
+      }
 
       /// <summary>
       /// The transformation used for registration.

@@ -1,7 +1,7 @@
 /*
  * Event data naming the source and destination frames of reference of a registration. Both strings
- * are fixed at construction and exposed through read-only properties. Neither is checked, so null
- * or empty values reach handlers as given.
+ * are given at construction or set through Source and Destination, which share their fields.
+ * Neither is checked, so null or empty values reach handlers as given.
  */
 using System;
 
@@ -10,7 +10,7 @@ namespace Zentevik.EvvaVex.Public.Interfaces.Viewing.Volume
 	/// <summary>
 	/// Contains details for Registration event
 	/// </summary>
-	public class RegistrationEventArgs : EventArgs
+	public partial class RegistrationEventArgs : EventArgs
 	{
 		private string source;
 		private string destination;

@@ -24,7 +24,7 @@ namespace Zentevik.EvvaVex.Public.Interfaces.Viewing.Volume
       /// </summary>
       Removed
    }
-   public class RoiEventArgs : EventArgs
+   public partial class RoiEventArgs : EventArgs
    {
       #region Public Constructors
 
@@ -36,16 +36,12 @@ namespace Zentevik.EvvaVex.Public.Interfaces.Viewing.Volume
          Roi = null;
          ApplicationId = "Unknown";
          Subregion = new Brick3d(new Point3d(int.MaxValue, int.MaxValue, int.MaxValue), new Point3d(int.MinValue, int.MinValue, int.MinValue));
+         regions = new List<IRepresentation>();
       }
 
       #endregion
 
       #region Public Properties
-
-      /// <summary>
-      /// The ROI that has been changed.
-      /// </summary>
-      public IRoi Roi { get; set; }
 
       /// <summary>
       /// The representations for a roi that has been changed. Null if not applicable.
@@ -56,16 +52,6 @@ namespace Zentevik.EvvaVex.Public.Interfaces.Viewing.Volume
       /// The application that changed the representation.
       /// </summary>
       public string ApplicationId { get; set; }
-
-      /// <summary>
-      /// The subregion that has been changed.
-      /// </summary>
-      public Brick3d Subregion { get; set; }
-
-      /// <summary>
-      /// The event type.
-      /// </summary>
-      public RoiEventType EventType { get; set; }
 
       #endregion
    }

@@ -1,8 +1,8 @@
 /*
  * Event data describing a change to an ROI: the ROI itself, an optional changed sub-box, the kind
  * of event and the affected region representations. The two shorter constructors always report
- * RoiEventType.Changed with an empty region list. Only the four-argument form can set another
- * event type or supply regions.
+ * RoiEventType.Changed with an empty region list. Of these three constructors, only the four-argument
+ * form can set another event type or supply regions.
  */
 using System;
 using System.Collections.Generic;
@@ -13,11 +13,11 @@ namespace Zentevik.EvvaVex.Public.Interfaces.Viewing.Volume
 	/// <summary>
 	/// Contains details for Update event
 	/// </summary>
-	public class RoiEventArgs : EventArgs
+	public partial class RoiEventArgs : EventArgs
 	{
-		private readonly IRoi roi;
-		private readonly Brick3d subregion;
-		private readonly RoiEventType eventType;
+		private IRoi roi;
+		private Brick3d subregion;
+		private RoiEventType eventType;
 		/// <summary>
 		/// Never null, because every constructor creates a fresh list. Handlers can enumerate
 		/// Regions without a null check.
@@ -74,6 +74,7 @@ namespace Zentevik.EvvaVex.Public.Interfaces.Viewing.Volume
 		public IRoi Roi
 		{
 			get {return roi;}
+			set {roi = value;}
 		}
 
 		/// <summary>
@@ -82,6 +83,7 @@ namespace Zentevik.EvvaVex.Public.Interfaces.Viewing.Volume
 		public Brick3d Subregion
 		{
 			get {return subregion;}
+			set {subregion = value;}
 		}
 
 		/// <summary>
@@ -100,6 +102,7 @@ namespace Zentevik.EvvaVex.Public.Interfaces.Viewing.Volume
 		public RoiEventType EventType
 		{
 			get {return eventType;}
+			set {eventType = value;}
 		}
 	}
 }

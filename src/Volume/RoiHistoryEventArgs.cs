@@ -10,7 +10,7 @@ namespace Zentevik.EvvaVex.Public.Interfaces.Viewing.Volume
     /// <summary>
     /// Contains details for RoiHistory event
     /// </summary>
-    public class RoiHistoryEventArgs : EventArgs
+    public partial class RoiHistoryEventArgs : EventArgs
     {
         private ISegmentationStep redo;
         private ISegmentationStep undo;
