@@ -1055,7 +1055,7 @@ namespace Zentevik.EvvaVex.Public.Interfaces.Viewing.ResourceManager
         /// 
         /// Light color for right-bottom outer border of the button.
         /// 
-        public static readonly string ButtonRightBottomOuterBorderColor = @"ButtonRightBottomInnerBorderColor";   //>
+        public static readonly string ButtonRightBottomOuterBorderColor = @"ButtonRightBottomOuterBorderColor";   //>
 
         /// 
         /// Dark color for upper-left inner border of pressed button.
